@@ -1,0 +1,803 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Management;
+using Automation.Common;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addActorsToProjectRoleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addAttachmentsToIssueCompletedEventHandler(object sender, addAttachmentsToIssueCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addBase64EncodedAttachmentsToIssueCompletedEventHandler(object sender, addBase64EncodedAttachmentsToIssueCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addCommentCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addDefaultActorsToProjectRoleCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addPermissionToCompletedEventHandler(object sender, addPermissionToCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addUserToGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addVersionCompletedEventHandler(object sender, addVersionCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler(object sender, addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addWorklogAndRetainRemainingEstimateCompletedEventHandler(object sender, addWorklogAndRetainRemainingEstimateCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void addWorklogWithNewRemainingEstimateCompletedEventHandler(object sender, addWorklogWithNewRemainingEstimateCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void archiveVersionCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createGroupCompletedEventHandler(object sender, createGroupCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createIssueCompletedEventHandler(object sender, createIssueCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createIssueWithSecurityLevelCompletedEventHandler(object sender, createIssueWithSecurityLevelCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createPermissionSchemeCompletedEventHandler(object sender, createPermissionSchemeCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createProjectCompletedEventHandler(object sender, createProjectCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createProjectFromObjectCompletedEventHandler(object sender, createProjectFromObjectCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createProjectRoleCompletedEventHandler(object sender, createProjectRoleCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void createUserCompletedEventHandler(object sender, createUserCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void deleteGroupCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void deleteIssueCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void deletePermissionFromCompletedEventHandler(object sender, deletePermissionFromCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class getIssuesFromFilterWithLimitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal getIssuesFromFilterWithLimitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public RemoteIssue[] Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((RemoteIssue[])(this.results[0]));
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void getIssuesFromFilterWithLimitCompletedEventHandler(object sender, getIssuesFromFilterWithLimitCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class getIssuesFromTextSearchWithLimitCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal getIssuesFromTextSearchWithLimitCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public RemoteIssue[] Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((RemoteIssue[])(this.results[0]));
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void getIssuesFromTextSearchWithLimitCompletedEventHandler(object sender, getIssuesFromTextSearchWithLimitCompletedEventArgs e);
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+public class getProjectsNoSchemesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    
+    private object[] results;
+    
+    internal getProjectsNoSchemesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+            base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    
+    public RemoteProject[] Result {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((RemoteProject[])(this.results[0]));
+        }
+    }
+}
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+public delegate void getProjectsNoSchemesCompletedEventHandler(object sender, getProjectsNoSchemesCompletedEventArgs e);
+
+namespace TA.JIRA
+{
+    public class JiraIssueInfo
+    {
+        string projectId;
+        string reporter;
+        string assignee;
+        string summary;
+        string description;
+        string environment;
+        List<string> components;
+        string issueType;
+        string priority;
+        List<string> filePaths;
+
+        public string ProjectId
+        {
+            get { return projectId; }
+            set { projectId = value; }
+        }
+        public string Reporter
+        {
+            get { return reporter; }
+            set { reporter = value; }
+        }
+        public string Assignee
+        {
+            get { return assignee; }
+            set { assignee = value; }
+        }
+        public string Summary
+        {
+            get { return summary; }
+            set { summary = value; }
+        }
+        public string Description
+        {
+            get { return description; }
+            set { description = value; }
+        }
+        public string Environment
+        {
+            get { return environment; }
+            set { environment = value; }
+        }
+        public List<string> Components
+        {
+            get { return components; }
+            set { components = value; }
+        }
+        public string IssueType
+        {
+            get { return issueType; }
+            set { issueType = value; }
+        }
+        public string Priority
+        {
+            get { return priority; }
+            set { priority = value; }
+        }
+        public List<string> FilePaths
+        {
+            get { return filePaths; }
+            set { filePaths = value; }
+        }
+    }
+
+    public class JiraGateway
+    {
+        JiraSoapServiceService JiraServiceClient;
+        private string _token;
+        private RemoteProject[] _projects;
+        private RemoteIssueType[] _issueTypes;
+        private RemoteComponent[] _component;
+        private RemotePriority[] _priorities;
+        private List<RemoteComponent> _lstRemoteComponents;
+        private RemoteIssue _issue;
+        private List<string> _lstFilePaths;
+        #region Constructor
+        public JiraGateway()
+        {
+            JiraServiceClient = new JiraSoapServiceService();
+        }
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// Set Jira URL
+        /// </summary>
+        /// <param name="url">URL String</param>
+        /// <returns>String</returns>
+        public string SetUrl(string url)
+        {
+            try
+            {
+                JiraServiceClient.Url = url + "/rpc/soap/jirasoapservice-v2";
+            }
+            catch (Exception ex)
+            {
+                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-SetUrl", string.Empty, ex);
+                return ex.Message;
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// This method is used for Test JIRA configuration
+        /// </summary>
+        public string TestConnection(string URL, string userName, string password)
+        {
+            try
+            {
+                string strResult = string.Empty;
+                JiraServiceClient.Url = URL + "/rpc/soap/jirasoapservice-v2";
+                strResult = Login(userName, password);
+                if (string.IsNullOrEmpty(strResult))
+                    strResult = Logout();
+                if (string.IsNullOrEmpty(strResult))
+                    return string.Empty;
+                else
+                    return strResult;
+            }
+            catch (Exception ex)
+            {
+                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-TestConnection", string.Empty, ex);
+                return ex.Message;
+            }
+        }
+
+        public string Login(string userName, string password)
+        {
+            string logFailed = string.Empty;
+            try
+            {
+                _token = JiraServiceClient.login(userName, password);
+            }
+            catch (Exception ex)
+            {
+                _token = "";
+                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-Login", string.Empty, ex);
+                logFailed = ex.Message;
+            }
+            return logFailed;
+        }
+
+        /// <summary>
+        /// This method is used for logout from jira
+        /// </summary>
+        public string Logout()
+        {
+            string logoutFailed = string.Empty;
+            bool res;
+            try
+            {
+                res = JiraServiceClient.logout(_token);
+            }
+            catch (Exception ex)
+            {
+                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-Logout", string.Empty, ex);
+                return Convert.ToString(ErrorMessage.LogoutFailed) + " " + Environment.NewLine + ex.Message;
+            }
+            if (res)
+                return string.Empty;
+            else
+                return Convert.ToString(ErrorMessage.LogoutFailed);
+        }
+
+        /// <summary>
+        /// This method is used for getting all projects from the given url
+        /// </summary>
+        public Dictionary<string, string> GetProjects(out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            if (!string.IsNullOrEmpty(_token))
+            {
+                try
+                {
+                    _projects = JiraServiceClient.getProjectsNoSchemes(_token);
+                    Dictionary<string, string> _projectNames = new Dictionary<string, string>();
+                    for (int i = 0; i < _projects.Length; i++)
+                    {
+                        _projectNames.Add(_projects[i].id, _projects[i].name);
+                    }
+                    return _projectNames;
+                }
+                catch (Exception ex)
+                {
+                    Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetProjects", string.Empty, ex);
+                    errorMsg = ex.Message;
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+            }
+            return null;
+        }
+
+        public Dictionary<string, string> GetIssueTypesForProject(string projectId, out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            if (!string.IsNullOrEmpty(projectId))
+            {
+                if (!string.IsNullOrEmpty(_token))
+                {
+                    try
+                    {
+                        _issueTypes = JiraServiceClient.getIssueTypesForProject(_token, projectId);
+                        Dictionary<string, string> _issueName = new Dictionary<string, string>();
+                        for (int i = 0; i < _issueTypes.Length; i++)
+                        {
+                            _issueName.Add(_issueTypes[i].id, _issueTypes[i].name);
+                        }
+                        return _issueName;
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetIssueTypesForProject", string.Empty, ex);
+                        errorMsg = ex.Message;
+                    }
+                }
+                else
+                {
+                    errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyProjectName);
+            }
+            return null;
+        }
+
+        public List<string> GetComponents(string projectId, out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            if (!string.IsNullOrEmpty(projectId))
+            {
+                if (!string.IsNullOrEmpty(_token))
+                {
+                    try
+                    {
+                        RemoteProject _selectedProject = GetProjectFromId(projectId);
+                        if (_selectedProject == null)
+                        {
+                            errorMsg = "\"" + projectId + "\" project does not exists in specified JIRA site.";
+                            return null;
+                        }
+                        _component = JiraServiceClient.getComponents(_token, _selectedProject.key);
+                        List<string> _components = new List<string>();
+                        for (int i = 0; i < _component.Length; i++)
+                        {
+                            _components.Add(_component[i].name);
+                        }
+                        return _components;
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetComponents", string.Empty, ex);
+                        errorMsg = ex.Message;
+                    }
+                }
+                else
+                {
+                    errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyProjectName);
+            }
+            return null;
+        }
+
+        public Dictionary<string, string> GetPriorities(out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            if (!string.IsNullOrEmpty(_token))
+            {
+                try
+                {
+                    _priorities = JiraServiceClient.getPriorities(_token);
+                    Dictionary<string, string> _priorityName = new Dictionary<string, string>();
+                    for (int i = 0; i < _priorities.Length; i++)
+                    {
+                        _priorityName.Add(_priorities[i].id, _priorities[i].name);
+                    }
+                    return _priorityName;
+                }
+                catch (Exception ex)
+                {
+                    Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetPriorities", string.Empty, ex);
+                    errorMsg = ex.Message;
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+            }
+            return null;
+        }
+
+        public List<string> GetUsers(string projectId, out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            if (!string.IsNullOrEmpty(projectId))
+            {
+                List<string> allUsers = new List<string>();
+                if (!string.IsNullOrEmpty(_token))
+                {
+                    try
+                    {
+                        RemoteProjectRole[] roles = JiraServiceClient.getProjectRoles(_token);
+                        RemoteProject selectedProject = GetProjectFromId(projectId);
+                        foreach (RemoteProjectRole role in roles)
+                        {
+                            RemoteProjectRoleActors actors = JiraServiceClient.getProjectRoleActors(_token, role, selectedProject);
+                            foreach (RemoteUser user in actors.users)
+                            {
+                                if (!allUsers.Contains(user.name)) allUsers.Add(user.name);
+                            }
+                        }
+                        return allUsers;
+                    }
+                    catch (Exception ex)
+                    {
+                        Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetUsers", string.Empty, ex);
+                        errorMsg = ex.Message;
+                    }
+                }
+                else
+                {
+                    errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyProjectName);
+            }
+            return null;
+        }
+
+        private RemoteProject GetProjectFromId(string projectId)
+        {            
+            foreach (RemoteProject project in _projects)
+            {
+                if (project.id == projectId) return project;
+            }
+            return null;
+        }
+
+        public string PostIssue(JiraIssueInfo objJiraIssueInfo, out string errorMsg)
+        {
+            errorMsg = string.Empty;
+            string attachmentResult = string.Empty;
+            if (!string.IsNullOrEmpty(_token))
+            {
+                try
+                {
+                    _issue = new RemoteIssue();
+                    RemoteProject _selectedProject = GetProjectFromId(objJiraIssueInfo.ProjectId);
+                    if (_selectedProject == null)
+                    {
+                        errorMsg = "\"" + objJiraIssueInfo.ProjectId + "\" project does not exists in specified JIRA site.";
+                        return string.Empty;
+                    }
+                    _issue.project = _selectedProject.key;
+                    _issue.reporter = objJiraIssueInfo.Reporter;
+                    _issue.assignee = objJiraIssueInfo.Assignee;
+                    _issue.summary = objJiraIssueInfo.Summary;
+                    _issue.type = objJiraIssueInfo.IssueType;
+                    _issue.description = objJiraIssueInfo.Description;
+                    _issue.environment = objJiraIssueInfo.Environment;
+                    _issue.priority = objJiraIssueInfo.Priority;
+                    _lstRemoteComponents = new List<RemoteComponent>();
+                    if (objJiraIssueInfo.Components.Count > 0)
+                    {
+                        foreach (string componentName in objJiraIssueInfo.Components)
+                        {
+                            if (!string.IsNullOrEmpty(componentName))
+                            {
+                                RemoteComponent _objComponent = GetIssueComponentFromName(componentName);
+                                if (_objComponent != null)
+                                {
+                                    _lstRemoteComponents.Add(_objComponent);
+                                }
+                                else
+                                {
+                                    errorMsg = Convert.ToString(ErrorMessage.InvalidComponent);
+                                    return string.Empty;
+                                }
+                            }
+                        }
+                    }
+                    if (_lstRemoteComponents.Count > 0)
+                    {
+                        _issue.components = _lstRemoteComponents.ToArray();
+                    }
+
+                    RemoteIssue createdIssue = new RemoteIssue();
+                    createdIssue = JiraServiceClient.createIssue(_token, _issue);
+
+                    if (createdIssue != null && createdIssue.key != null) 
+                        attachmentResult = AddAttachmentsToIssue(createdIssue.key, objJiraIssueInfo.FilePaths);
+                    if (createdIssue != null && string.IsNullOrEmpty(attachmentResult))
+                    {
+                        return createdIssue.key;
+                    }
+                    else
+                    {
+                        errorMsg = attachmentResult;
+                        return createdIssue.key;
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-PostIssue", string.Empty, ex);
+                    errorMsg = ex.Message;
+                }
+            }
+            else
+            {
+                errorMsg = Convert.ToString(ErrorMessage.EmptyToken);
+            }
+            return string.Empty;
+        }
+
+        private RemoteComponent GetIssueComponentFromName(string componentName)
+        {
+            foreach (RemoteComponent component in _component)
+            {
+                if (component.name == componentName) return component;
+            }
+            return null;
+        }
+
+        private string AddAttachmentsToIssue(string issueKey, List<string> FilePaths)
+        {
+            try
+            {
+                for (int i = 0; i < FilePaths.Count; i++)
+                {
+                    byte[] attachment = new byte[FilePaths.Count];
+                    string[] nameStr = new string[1];
+
+
+                    #region readAndConvertByteIntoSByte
+                    attachment = this.ReadByteArrayFromFile(FilePaths[i]);
+                    byte[][] equvalentAttachmentInBytes = new byte[1][];
+                    equvalentAttachmentInBytes[0] = attachment;
+                    sbyte[] sbyteArray = new sbyte[attachment.Length];
+                    Buffer.BlockCopy(attachment, 0,sbyteArray, 0, attachment.Length);
+                    nameStr[0] = ExtractFileName(FilePaths[i]);
+                    #endregion
+
+                    //Binary upload
+                    JiraServiceClient.Timeout = 120000;
+                    JiraServiceClient.addAttachmentsToIssue(_token, issueKey, nameStr, equvalentAttachmentInBytes);
+                }
+            }
+            catch (Exception ex)
+            {
+                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-AddAttachmentsToIssue", string.Empty, ex);
+                return Convert.ToString(ErrorMessage.AttachmentFailed) + " " + ex.Message;
+            }
+            return string.Empty;
+        }
+
+        public byte[] ReadByteArrayFromFile(string fileName)
+        {
+            if (string.IsNullOrEmpty(fileName))   
+                return null; 
+
+            if (!File.Exists(fileName)) 
+                return null;
+
+            byte[] byteArray = null; 
+
+            using (FileStream fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
+            using (BinaryReader binaryReader = new BinaryReader(fileStream))
+            {
+                long totBytes = new System.IO.FileInfo(fileName).Length; 
+                byteArray = binaryReader.ReadBytes((Int32)totBytes); 
+            }
+
+            return byteArray;
+        }
+
+        private string ExtractFileName(string filePath)
+        {
+            string fName = string.Empty;
+            if (filePath.Contains("\\"))
+            {
+                fName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
+            }
+            return fName;
+        }
+       
+        public string GetTotalRAM()
+        {
+            string memory = string.Empty;
+            ObjectQuery winQuery = new ObjectQuery("Select * from Win32_ComputerSystem");
+            ManagementObjectSearcher searcher = new ManagementObjectSearcher(winQuery);
+            try
+            {
+                foreach (ManagementObject process in searcher.Get())
+                {
+                    var result = Convert.ToDecimal(process.GetPropertyValue("TotalPhysicalMemory"));
+                    decimal ram = decimal.Divide(result, 1048576);
+                    memory = string.Format("{0:##} MB", ram);
+                }
+            }
+            catch (Exception ex) { Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetTotalRAM", string.Empty, ex); }
+            return memory;
+        }
+
+        public string GetOSInfo()
+        {
+            ManagementObjectSearcher comSearcher = new ManagementObjectSearcher("SELECT * FROM  Win32_OperatingSystem");
+            string pytesplatform = "";
+            int pytaosarch = 0;
+            try
+            {
+                foreach (ManagementObject queryObj in comSearcher.Get())
+                {                                                            
+                    object p = queryObj.GetPropertyValue("Caption");
+                    if (p != null)
+                    {
+                        string pTempTestplatform = System.Text.RegularExpressions.Regex.Replace(p.ToString(), "[^A-Za-z0-9 ]", "");
+                        pytesplatform = pTempTestplatform.Trim();
+                        if (!string.IsNullOrEmpty(pytesplatform))
+                        {
+                            //Fetch Service Packs
+                            object o = null;
+                            try
+                            {
+                                o = queryObj.GetPropertyValue("ServicePackMajorVersion");
+                                if (null != o && o.ToString() != "0")
+                                {
+                                    pytesplatform = pytesplatform + " Service Pack " + o.ToString();
+                                }
+                                else
+                                {
+                                    pytesplatform += GetOSServicePackLegacy();
+                                }
+                            }
+                            catch (Exception ie) 
+                            { 
+                                Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetOSInfo", string.Empty, ie);
+                                pytesplatform += GetOSServicePackLegacy();
+                            }
+                        }
+                        //Fetch OSArchitecture
+                        object oa = null;
+                        try
+                        {
+                            oa = queryObj.GetPropertyValue("OSArchitecture");
+                            if (null != oa)
+                            {
+                                string oaText = oa.ToString();
+                                pytaosarch = oaText.Contains("64") ? 64 : 32;
+                            }
+                        }
+                        catch (Exception ie) { Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetOSInfo", string.Empty, ie); }
+                    }
+                }
+            }
+            catch (Exception) { }
+
+            if (pytesplatform == "")
+            {
+                pytesplatform = GetOSLegacy();
+            }
+            if (pytaosarch == 0)
+            {
+                pytaosarch = GetOSArchitectureLegacy();
+            }
+            return pytesplatform + " " + pytaosarch.ToString() + "-bit";
+        }
+
+        public string GetEnvironment()
+        {
+            StringBuilder environment = new StringBuilder();
+            environment.Append("Operating System: " + GetOSInfo());
+            environment.Append("Total RAM: " + Environment.NewLine);
+            environment.Append(GetTotalRAM());
+            return environment.ToString();
+        }
+
+        private string GetOSLegacy()
+        {
+            OperatingSystem os = Environment.OSVersion;
+            Version ver = os.Version;
+            string osPlatform = "";
+
+            if (os.Platform == PlatformID.Win32Windows)
+            {
+                switch (ver.Minor)
+                {
+                    case 0:
+                        osPlatform = "95";
+                        break;
+                    case 10:
+                        if (ver.Revision.ToString() == "2222A") osPlatform = "98SE"; else osPlatform = "98";
+                        break;
+                    case 90:
+                        osPlatform = "Me";
+                        break;
+                    default:
+                        break;
+                }
+            }
+            else if (os.Platform == PlatformID.Win32NT)
+            {
+                switch (ver.Major)
+                {
+                    case 3:
+                        osPlatform = "NT 3.51";
+                        break;
+                    case 4:
+                        osPlatform = "NT 4.0";
+                        break;
+                    case 5:
+                        if (ver.Minor == 0) { osPlatform = "2000"; }
+                        else { osPlatform = "XP"; }
+                        break;
+                    case 6:
+                        if (ver.Minor == 0) { osPlatform = "Vista"; }
+                        else { osPlatform = "7"; }
+                        break;
+                }
+            }
+
+            if (osPlatform != "")
+            {
+                osPlatform += GetOSServicePackLegacy();
+            }
+            return osPlatform;
+        }
+
+        private string GetOSServicePackLegacy()
+        {
+            string os = System.Environment.OSVersion.ServicePack;
+            if (os != null && os.ToString() != "" && os.ToString() != " ")
+            {
+                return " " + os.ToString();
+            }
+            return "";
+        }
+
+        private int GetOSArchitectureLegacy()
+        {
+            string pa = System.Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
+            return (string.IsNullOrEmpty(pa) || String.Compare(pa, 0, "x86", 0, 3, true) == 0) ? 32 : 64;
+        }
+        #endregion
+    }
+}
