@@ -24,6 +24,34 @@ namespace TA
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
     public partial class JiraSoapServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
+        private deleteIssueCompletedEventHandler q;
+        private getAvailableActionsCompletedEventHandler r;
+        private getSubTaskIssueTypesCompletedEventHandler s;
+        private getConfigurationCompletedEventHandler t;
+        private createProjectCompletedEventHandler u;
+        private updateProjectCompletedEventHandler v;
+        private getProjectByKeyCompletedEventHandler w;
+        private removeAllRoleActorsByProjectCompletedEventHandler x;
+        private getPrioritiesCompletedEventHandler y;
+        private getResolutionsCompletedEventHandler z;
+        private getIssueTypesCompletedEventHandler aa;
+        private getStatusesCompletedEventHandler ab;
+        private getIssueTypesForProjectCompletedEventHandler ac;
+        private getProjectRolesCompletedEventHandler ad;
+        private getProjectRoleCompletedEventHandler ae;
+        private getProjectRoleActorsCompletedEventHandler af;
+        private getDefaultRoleActorsCompletedEventHandler ag;
+        private removeAllRoleActorsByNameAndTypeCompletedEventHandler ah;
+        private deleteProjectRoleCompletedEventHandler ai;
+        private updateProjectRoleCompletedEventHandler aj;
+        private createProjectRoleCompletedEventHandler ak;
+        private isProjectRoleNameUniqueCompletedEventHandler al;
+        private addActorsToProjectRoleCompletedEventHandler am;
+        private removeActorsFromProjectRoleCompletedEventHandler an;
+        private addDefaultActorsToProjectRoleCompletedEventHandler ao;
+        private removeDefaultActorsFromProjectRoleCompletedEventHandler ap;
+        private getAssociatedNotificationSchemesCompletedEventHandler aq;
+
         /// <remarks/>
         public event deleteIssueCompletedEventHandler deleteIssueCompleted
         {
@@ -481,6 +509,115 @@ namespace TA
                 do { expected = seen; seen = Interlocked.CompareExchange(ref aq, (getAssociatedNotificationSchemesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("loginReturn")]
+        public string login(string in0, string in1)
+        {
+            object[] results = this.Invoke("login", new object[] {
+                        in0,
+                        in1});
+            return ((string)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("logoutReturn")]
+        public bool logout(string in0)
+        {
+            object[] results = this.Invoke("logout", new object[] {
+                        in0});
+            return ((bool)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getProjectsNoSchemesReturn")]
+        public RemoteProject[] getProjectsNoSchemes(string in0)
+        {
+            object[] results = this.Invoke("getProjectsNoSchemes", new object[] {
+                        in0});
+            return ((RemoteProject[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getIssueTypesForProjectReturn")]
+        public RemoteIssueType[] getIssueTypesForProject(string in0, string in1)
+        {
+            object[] results = this.Invoke("getIssueTypesForProject", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteIssueType[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getComponentsReturn")]
+        public RemoteComponent[] getComponents(string in0, string in1)
+        {
+            object[] results = this.Invoke("getComponents", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteComponent[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getPrioritiesReturn")]
+        public RemotePriority[] getPriorities(string in0)
+        {
+            object[] results = this.Invoke("getPriorities", new object[] {
+                        in0});
+            return ((RemotePriority[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getProjectRolesReturn")]
+        public RemoteProjectRole[] getProjectRoles(string in0)
+        {
+            object[] results = this.Invoke("getProjectRoles", new object[] {
+                        in0});
+            return ((RemoteProjectRole[])(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("getProjectRoleActorsReturn")]
+        public RemoteProjectRoleActors getProjectRoleActors(string in0, RemoteProjectRole in1, RemoteProject in2)
+        {
+            object[] results = this.Invoke("getProjectRoleActors", new object[] {
+                        in0,
+                        in1,
+                        in2});
+            return ((RemoteProjectRoleActors)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("createIssueReturn")]
+        public RemoteIssue createIssue(string in0, RemoteIssue in1)
+        {
+            object[] results = this.Invoke("createIssue", new object[] {
+                        in0,
+                        in1});
+            return ((RemoteIssue)(results[0]));
+        }
+
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace = "http://soap.rpc.jira.atlassian.com", ResponseNamespace = "http://localhost:8080/rpc/soap/jirasoapservice-v2")]
+        [return: System.Xml.Serialization.SoapElementAttribute("addAttachmentsToIssueReturn")]
+        public bool addAttachmentsToIssue(string in0, string in1, string[] in2, byte[][] in3)
+        {
+            object[] results = this.Invoke("addAttachmentsToIssue", new object[] {
+                        in0,
+                        in1,
+                        in2,
+                        in3});
+            return ((bool)(results[0]));
         }
     }
 }

@@ -1,0 +1,11 @@
+namespace Automation.Common
+{
+    public enum ErrorMessage
+    {
+        LogoutFailed,
+        EmptyToken,
+        EmptyProjectName,
+        InvalidComponent,
+        AttachmentFailed
+    }
+}
