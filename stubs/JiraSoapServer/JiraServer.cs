@@ -149,16 +149,15 @@ namespace JiraSoapServer
             XElement project = Project("key", call.Text(request, "project"));
             string type = Known(project.Elements("issueType"), "issue type", call.Text(request, "type"));
             string priority = Known(data.Elements("priority"), "priority", call.Text(request, "priority"));
-            XElement components = call.Field(request, "components");
-            List<string> componentIds = components == null ? new List<string>()
-                : call.Items(components).Select(c => Known(project.Elements("component"), "component", call.Text(c, "id"))).ToList();
+            List<string> componentIds = call.Items(call.Field(request, "components")).Select(c => Known(project.Elements("component"), "component", call.Text(c, "id"))).ToList();
             if (string.IsNullOrEmpty(call.Text(request, "summary")))
                 throw new InvalidOperationException("The summary must not be empty.");
-            string key = project.Attribute("key").Value + "-" + (issues.Keys.Count(k => k.StartsWith(project.Attribute("key").Value + "-")) + 1);
+            string projectKey = project.Attribute("key").Value;
+            string key = projectKey + "-" + (issues.Keys.Count(k => k.StartsWith(projectKey + "-")) + 1);
             var fields = new[] { "summary", "description", "environment", "reporter", "assignee" }.Select(f => Value(f, "xsd:string", call.Text(request, f)));
             XElement issue = Bean("createIssueReturn", "RemoteIssue",
                 Value("id", "xsd:string", (10000 + issues.Count).ToString()), Value("key", "xsd:string", key),
-                Value("project", "xsd:string", project.Attribute("key").Value), Value("type", "xsd:string", type),
+                Value("project", "xsd:string", projectKey), Value("type", "xsd:string", type),
                 Value("priority", "xsd:string", priority), fields,
                 Array("components", "RemoteComponent", project.Elements("component").Where(c => componentIds.Contains((string)c.Attribute("id"))).Select(c => Named("item", "RemoteComponent", c))));
             issues.Add(key, issue);
@@ -236,7 +235,7 @@ namespace JiraSoapServer
 
             public string Text(XElement bean, string field) => Field(bean, field)?.Value;
 
-            public IEnumerable<XElement> Items(XElement array) => array.Elements().Select(Resolve);
+            public IEnumerable<XElement> Items(XElement array) => array == null ? Enumerable.Empty<XElement>() : array.Elements().Select(Resolve);
         }
     }
 }
