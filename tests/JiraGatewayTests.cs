@@ -182,7 +182,7 @@ namespace Backend.Tests
         public void GetEnvironment_NamesThisMachinesOsArchitectureAndRam()
         {
             string environment = new JiraGateway().GetEnvironment();
-            Assert.Matches(@"^Operating System: \w.* (32|64)-bitTotal RAM: \r?\n[1-9][0-9]* MB$", environment);
+            Assert.Matches(@"^Operating System: \w.* (32|64)-bit\r?\nTotal RAM: [1-9][0-9]* MB$", environment);
         }
 
         [Fact]

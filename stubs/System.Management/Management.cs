@@ -1,6 +1,6 @@
 // Stand-in for WMI (Windows Management Instrumentation), used by builds that are not on Windows:
 // it answers the gateway's two queries from this machine's real figures, read from /proc/meminfo
-// and /etc/os-release. Only the members that TA.JIRA.cs calls are here.
+// and /etc/os-release. Only the members that TA.JIRA.cs calls are here; it holds no handles, so Dispose has nothing to free.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -17,7 +17,7 @@ namespace System.Management
         internal string QueryString { get; }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         private readonly string className;
 
@@ -49,9 +49,14 @@ namespace System.Management
             }
             return new ManagementObjectCollection { new ManagementObject(properties) };
         }
+
+        public void Dispose() { }
     }
 
-    public class ManagementObjectCollection : List<ManagementObject> { }
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
+    {
+        public void Dispose() { }
+    }
 
     public class ManagementObject
     {

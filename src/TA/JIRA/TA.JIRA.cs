@@ -969,10 +969,15 @@ namespace TA.JIRA
                     {
                         RemoteProjectRole[] roles = JiraServiceClient.getProjectRoles(_token);
                         RemoteProject selectedProject = GetProjectFromId(projectId);
+                        if (selectedProject == null)
+                        {
+                            errorMsg = "\"" + projectId + "\" project does not exists in specified JIRA site.";
+                            return null;
+                        }
                         foreach (RemoteProjectRole role in roles)
                         {
                             RemoteProjectRoleActors actors = JiraServiceClient.getProjectRoleActors(_token, role, selectedProject);
-                            foreach (RemoteUser user in actors.users)
+                            foreach (RemoteUser user in actors.users ?? new RemoteUser[0])
                             {
                                 if (!allUsers.Contains(user.name)) allUsers.Add(user.name);
                             }
@@ -1030,7 +1035,7 @@ namespace TA.JIRA
                     _issue.environment = objJiraIssueInfo.Environment;
                     _issue.priority = objJiraIssueInfo.Priority;
                     _lstRemoteComponents = new List<RemoteComponent>();
-                    if (objJiraIssueInfo.Components.Count > 0)
+                    if (objJiraIssueInfo.Components != null && objJiraIssueInfo.Components.Count > 0)
                     {
                         foreach (string componentName in objJiraIssueInfo.Components)
                         {
@@ -1057,7 +1062,7 @@ namespace TA.JIRA
                     RemoteIssue createdIssue = new RemoteIssue();
                     createdIssue = JiraServiceClient.createIssue(_token, _issue);
 
-                    if (createdIssue != null && createdIssue.key != null) 
+                    if (createdIssue != null && createdIssue.key != null && objJiraIssueInfo.FilePaths != null)
                         attachmentResult = AddAttachmentsToIssue(createdIssue.key, objJiraIssueInfo.FilePaths);
                     if (createdIssue != null && string.IsNullOrEmpty(attachmentResult))
                     {
@@ -1145,11 +1150,7 @@ namespace TA.JIRA
 
         private string ExtractFileName(string filePath)
         {
-            string fName = string.Empty;
-            if (filePath.Contains("\\"))
-            {
-                fName = filePath.Substring(filePath.LastIndexOf("\\") + 1);
-            }
+            string fName = filePath.Substring(filePath.LastIndexOfAny(new[] { '\\', '/' }) + 1);
             return fName;
         }
        
@@ -1160,7 +1161,8 @@ namespace TA.JIRA
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(winQuery);
             try
             {
-                foreach (ManagementObject process in searcher.Get())
+                using (ManagementObjectCollection processes = searcher.Get())
+                foreach (ManagementObject process in processes)
                 {
                     var result = Convert.ToDecimal(process.GetPropertyValue("TotalPhysicalMemory"));
                     decimal ram = decimal.Divide(result, 1048576);
@@ -1168,6 +1170,7 @@ namespace TA.JIRA
                 }
             }
             catch (Exception ex) { Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetTotalRAM", string.Empty, ex); }
+            finally { searcher.Dispose(); }
             return memory;
         }
 
@@ -1178,7 +1181,8 @@ namespace TA.JIRA
             int pytaosarch = 0;
             try
             {
-                foreach (ManagementObject queryObj in comSearcher.Get())
+                using (ManagementObjectCollection queryObjs = comSearcher.Get())
+                foreach (ManagementObject queryObj in queryObjs)
                 {                                                            
                     object p = queryObj.GetPropertyValue("Caption");
                     if (p != null)
@@ -1223,6 +1227,7 @@ namespace TA.JIRA
                 }
             }
             catch (Exception) { }
+            finally { comSearcher.Dispose(); }
 
             if (pytesplatform == "")
             {
@@ -1239,7 +1244,7 @@ namespace TA.JIRA
         {
             StringBuilder environment = new StringBuilder();
             environment.Append("Operating System: " + GetOSInfo());
-            environment.Append("Total RAM: " + Environment.NewLine);
+            environment.Append(Environment.NewLine + "Total RAM: ");
             environment.Append(GetTotalRAM());
             return environment.ToString();
         }
@@ -1258,7 +1263,7 @@ namespace TA.JIRA
                         osPlatform = "95";
                         break;
                     case 10:
-                        if (ver.Revision.ToString() == "2222A") osPlatform = "98SE"; else osPlatform = "98";
+                        if (ver.Build == 2222) osPlatform = "98SE"; else osPlatform = "98";
                         break;
                     case 90:
                         osPlatform = "Me";
