@@ -24,47 +24,47 @@ namespace TA
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
     public partial class JiraSoapServiceService : System.Web.Services.Protocols.SoapHttpClientProtocol
     {
-        private deleteIssueCompletedEventHandler q;
-        private getAvailableActionsCompletedEventHandler r;
-        private getSubTaskIssueTypesCompletedEventHandler s;
-        private getConfigurationCompletedEventHandler t;
-        private createProjectCompletedEventHandler u;
-        private updateProjectCompletedEventHandler v;
-        private getProjectByKeyCompletedEventHandler w;
-        private removeAllRoleActorsByProjectCompletedEventHandler x;
-        private getPrioritiesCompletedEventHandler y;
-        private getResolutionsCompletedEventHandler z;
-        private getIssueTypesCompletedEventHandler aa;
-        private getStatusesCompletedEventHandler ab;
-        private getIssueTypesForProjectCompletedEventHandler ac;
-        private getProjectRolesCompletedEventHandler ad;
-        private getProjectRoleCompletedEventHandler ae;
-        private getProjectRoleActorsCompletedEventHandler af;
-        private getDefaultRoleActorsCompletedEventHandler ag;
-        private removeAllRoleActorsByNameAndTypeCompletedEventHandler ah;
-        private deleteProjectRoleCompletedEventHandler ai;
-        private updateProjectRoleCompletedEventHandler aj;
-        private createProjectRoleCompletedEventHandler ak;
-        private isProjectRoleNameUniqueCompletedEventHandler al;
-        private addActorsToProjectRoleCompletedEventHandler am;
-        private removeActorsFromProjectRoleCompletedEventHandler an;
-        private addDefaultActorsToProjectRoleCompletedEventHandler ao;
-        private removeDefaultActorsFromProjectRoleCompletedEventHandler ap;
-        private getAssociatedNotificationSchemesCompletedEventHandler aq;
+        private deleteIssueCompletedEventHandler deleteIssueCompletedEvent;
+        private getAvailableActionsCompletedEventHandler getAvailableActionsCompletedEvent;
+        private getSubTaskIssueTypesCompletedEventHandler getSubTaskIssueTypesCompletedEvent;
+        private getConfigurationCompletedEventHandler getConfigurationCompletedEvent;
+        private createProjectCompletedEventHandler createProjectCompletedEvent;
+        private updateProjectCompletedEventHandler updateProjectCompletedEvent;
+        private getProjectByKeyCompletedEventHandler getProjectByKeyCompletedEvent;
+        private removeAllRoleActorsByProjectCompletedEventHandler removeAllRoleActorsByProjectCompletedEvent;
+        private getPrioritiesCompletedEventHandler getPrioritiesCompletedEvent;
+        private getResolutionsCompletedEventHandler getResolutionsCompletedEvent;
+        private getIssueTypesCompletedEventHandler getIssueTypesCompletedEvent;
+        private getStatusesCompletedEventHandler getStatusesCompletedEvent;
+        private getIssueTypesForProjectCompletedEventHandler getIssueTypesForProjectCompletedEvent;
+        private getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent;
+        private getProjectRoleCompletedEventHandler getProjectRoleCompletedEvent;
+        private getProjectRoleActorsCompletedEventHandler getProjectRoleActorsCompletedEvent;
+        private getDefaultRoleActorsCompletedEventHandler getDefaultRoleActorsCompletedEvent;
+        private removeAllRoleActorsByNameAndTypeCompletedEventHandler removeAllRoleActorsByNameAndTypeCompletedEvent;
+        private deleteProjectRoleCompletedEventHandler deleteProjectRoleCompletedEvent;
+        private updateProjectRoleCompletedEventHandler updateProjectRoleCompletedEvent;
+        private createProjectRoleCompletedEventHandler createProjectRoleCompletedEvent;
+        private isProjectRoleNameUniqueCompletedEventHandler isProjectRoleNameUniqueCompletedEvent;
+        private addActorsToProjectRoleCompletedEventHandler addActorsToProjectRoleCompletedEvent;
+        private removeActorsFromProjectRoleCompletedEventHandler removeActorsFromProjectRoleCompletedEvent;
+        private addDefaultActorsToProjectRoleCompletedEventHandler addDefaultActorsToProjectRoleCompletedEvent;
+        private removeDefaultActorsFromProjectRoleCompletedEventHandler removeDefaultActorsFromProjectRoleCompletedEvent;
+        private getAssociatedNotificationSchemesCompletedEventHandler getAssociatedNotificationSchemesCompletedEvent;
 
         /// <remarks/>
         public event deleteIssueCompletedEventHandler deleteIssueCompleted
         {
             add
             {
-                deleteIssueCompletedEventHandler seen = q, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref q, (deleteIssueCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                deleteIssueCompletedEventHandler seen = deleteIssueCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref deleteIssueCompletedEvent, (deleteIssueCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                deleteIssueCompletedEventHandler seen = q, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref q, (deleteIssueCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                deleteIssueCompletedEventHandler seen = deleteIssueCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref deleteIssueCompletedEvent, (deleteIssueCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -74,14 +74,14 @@ namespace TA
         {
             add
             {
-                getAvailableActionsCompletedEventHandler seen = r, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref r, (getAvailableActionsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getAvailableActionsCompletedEventHandler seen = getAvailableActionsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getAvailableActionsCompletedEvent, (getAvailableActionsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getAvailableActionsCompletedEventHandler seen = r, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref r, (getAvailableActionsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getAvailableActionsCompletedEventHandler seen = getAvailableActionsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getAvailableActionsCompletedEvent, (getAvailableActionsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -91,14 +91,14 @@ namespace TA
         {
             add
             {
-                getSubTaskIssueTypesCompletedEventHandler seen = s, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref s, (getSubTaskIssueTypesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getSubTaskIssueTypesCompletedEventHandler seen = getSubTaskIssueTypesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getSubTaskIssueTypesCompletedEvent, (getSubTaskIssueTypesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getSubTaskIssueTypesCompletedEventHandler seen = s, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref s, (getSubTaskIssueTypesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getSubTaskIssueTypesCompletedEventHandler seen = getSubTaskIssueTypesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getSubTaskIssueTypesCompletedEvent, (getSubTaskIssueTypesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -108,14 +108,14 @@ namespace TA
         {
             add
             {
-                getConfigurationCompletedEventHandler seen = t, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref t, (getConfigurationCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getConfigurationCompletedEventHandler seen = getConfigurationCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getConfigurationCompletedEvent, (getConfigurationCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getConfigurationCompletedEventHandler seen = t, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref t, (getConfigurationCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getConfigurationCompletedEventHandler seen = getConfigurationCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getConfigurationCompletedEvent, (getConfigurationCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -125,14 +125,14 @@ namespace TA
         {
             add
             {
-                createProjectCompletedEventHandler seen = u, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref u, (createProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                createProjectCompletedEventHandler seen = createProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref createProjectCompletedEvent, (createProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                createProjectCompletedEventHandler seen = u, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref u, (createProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                createProjectCompletedEventHandler seen = createProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref createProjectCompletedEvent, (createProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -142,14 +142,14 @@ namespace TA
         {
             add
             {
-                updateProjectCompletedEventHandler seen = v, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref v, (updateProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                updateProjectCompletedEventHandler seen = updateProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref updateProjectCompletedEvent, (updateProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                updateProjectCompletedEventHandler seen = v, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref v, (updateProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                updateProjectCompletedEventHandler seen = updateProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref updateProjectCompletedEvent, (updateProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -159,14 +159,14 @@ namespace TA
         {
             add
             {
-                getProjectByKeyCompletedEventHandler seen = w, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref w, (getProjectByKeyCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getProjectByKeyCompletedEventHandler seen = getProjectByKeyCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectByKeyCompletedEvent, (getProjectByKeyCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getProjectByKeyCompletedEventHandler seen = w, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref w, (getProjectByKeyCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getProjectByKeyCompletedEventHandler seen = getProjectByKeyCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectByKeyCompletedEvent, (getProjectByKeyCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -176,14 +176,14 @@ namespace TA
         {
             add
             {
-                removeAllRoleActorsByProjectCompletedEventHandler seen = x, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref x, (removeAllRoleActorsByProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                removeAllRoleActorsByProjectCompletedEventHandler seen = removeAllRoleActorsByProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeAllRoleActorsByProjectCompletedEvent, (removeAllRoleActorsByProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                removeAllRoleActorsByProjectCompletedEventHandler seen = x, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref x, (removeAllRoleActorsByProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                removeAllRoleActorsByProjectCompletedEventHandler seen = removeAllRoleActorsByProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeAllRoleActorsByProjectCompletedEvent, (removeAllRoleActorsByProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -193,14 +193,14 @@ namespace TA
         {
             add
             {
-                getPrioritiesCompletedEventHandler seen = y, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref y, (getPrioritiesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getPrioritiesCompletedEventHandler seen = getPrioritiesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getPrioritiesCompletedEvent, (getPrioritiesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getPrioritiesCompletedEventHandler seen = y, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref y, (getPrioritiesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getPrioritiesCompletedEventHandler seen = getPrioritiesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getPrioritiesCompletedEvent, (getPrioritiesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -210,14 +210,14 @@ namespace TA
         {
             add
             {
-                getResolutionsCompletedEventHandler seen = z, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref z, (getResolutionsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getResolutionsCompletedEventHandler seen = getResolutionsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getResolutionsCompletedEvent, (getResolutionsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getResolutionsCompletedEventHandler seen = z, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref z, (getResolutionsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getResolutionsCompletedEventHandler seen = getResolutionsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getResolutionsCompletedEvent, (getResolutionsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -227,14 +227,14 @@ namespace TA
         {
             add
             {
-                getIssueTypesCompletedEventHandler seen = aa, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aa, (getIssueTypesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getIssueTypesCompletedEventHandler seen = getIssueTypesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getIssueTypesCompletedEvent, (getIssueTypesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getIssueTypesCompletedEventHandler seen = aa, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aa, (getIssueTypesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getIssueTypesCompletedEventHandler seen = getIssueTypesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getIssueTypesCompletedEvent, (getIssueTypesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -244,14 +244,14 @@ namespace TA
         {
             add
             {
-                getStatusesCompletedEventHandler seen = ab, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ab, (getStatusesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getStatusesCompletedEventHandler seen = getStatusesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getStatusesCompletedEvent, (getStatusesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getStatusesCompletedEventHandler seen = ab, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ab, (getStatusesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getStatusesCompletedEventHandler seen = getStatusesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getStatusesCompletedEvent, (getStatusesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -261,14 +261,14 @@ namespace TA
         {
             add
             {
-                getIssueTypesForProjectCompletedEventHandler seen = ac, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ac, (getIssueTypesForProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getIssueTypesForProjectCompletedEventHandler seen = getIssueTypesForProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getIssueTypesForProjectCompletedEvent, (getIssueTypesForProjectCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getIssueTypesForProjectCompletedEventHandler seen = ac, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ac, (getIssueTypesForProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getIssueTypesForProjectCompletedEventHandler seen = getIssueTypesForProjectCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getIssueTypesForProjectCompletedEvent, (getIssueTypesForProjectCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -278,14 +278,14 @@ namespace TA
         {
             add
             {
-                getProjectRolesCompletedEventHandler seen = ad, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ad, (getProjectRolesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getProjectRolesCompletedEventHandler seen = getProjectRolesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRolesCompletedEvent, (getProjectRolesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getProjectRolesCompletedEventHandler seen = ad, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ad, (getProjectRolesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getProjectRolesCompletedEventHandler seen = getProjectRolesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRolesCompletedEvent, (getProjectRolesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -295,14 +295,14 @@ namespace TA
         {
             add
             {
-                getProjectRoleCompletedEventHandler seen = ae, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ae, (getProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getProjectRoleCompletedEventHandler seen = getProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRoleCompletedEvent, (getProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getProjectRoleCompletedEventHandler seen = ae, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ae, (getProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getProjectRoleCompletedEventHandler seen = getProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRoleCompletedEvent, (getProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -312,14 +312,14 @@ namespace TA
         {
             add
             {
-                getProjectRoleActorsCompletedEventHandler seen = af, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref af, (getProjectRoleActorsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getProjectRoleActorsCompletedEventHandler seen = getProjectRoleActorsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRoleActorsCompletedEvent, (getProjectRoleActorsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getProjectRoleActorsCompletedEventHandler seen = af, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref af, (getProjectRoleActorsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getProjectRoleActorsCompletedEventHandler seen = getProjectRoleActorsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getProjectRoleActorsCompletedEvent, (getProjectRoleActorsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -329,14 +329,14 @@ namespace TA
         {
             add
             {
-                getDefaultRoleActorsCompletedEventHandler seen = ag, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ag, (getDefaultRoleActorsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getDefaultRoleActorsCompletedEventHandler seen = getDefaultRoleActorsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getDefaultRoleActorsCompletedEvent, (getDefaultRoleActorsCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getDefaultRoleActorsCompletedEventHandler seen = ag, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ag, (getDefaultRoleActorsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getDefaultRoleActorsCompletedEventHandler seen = getDefaultRoleActorsCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getDefaultRoleActorsCompletedEvent, (getDefaultRoleActorsCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -346,14 +346,14 @@ namespace TA
         {
             add
             {
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler seen = ah, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ah, (removeAllRoleActorsByNameAndTypeCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler seen = removeAllRoleActorsByNameAndTypeCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeAllRoleActorsByNameAndTypeCompletedEvent, (removeAllRoleActorsByNameAndTypeCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler seen = ah, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ah, (removeAllRoleActorsByNameAndTypeCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler seen = removeAllRoleActorsByNameAndTypeCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeAllRoleActorsByNameAndTypeCompletedEvent, (removeAllRoleActorsByNameAndTypeCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -363,14 +363,14 @@ namespace TA
         {
             add
             {
-                deleteProjectRoleCompletedEventHandler seen = ai, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ai, (deleteProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                deleteProjectRoleCompletedEventHandler seen = deleteProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref deleteProjectRoleCompletedEvent, (deleteProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                deleteProjectRoleCompletedEventHandler seen = ai, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ai, (deleteProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                deleteProjectRoleCompletedEventHandler seen = deleteProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref deleteProjectRoleCompletedEvent, (deleteProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -380,14 +380,14 @@ namespace TA
         {
             add
             {
-                updateProjectRoleCompletedEventHandler seen = aj, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aj, (updateProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                updateProjectRoleCompletedEventHandler seen = updateProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref updateProjectRoleCompletedEvent, (updateProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                updateProjectRoleCompletedEventHandler seen = aj, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aj, (updateProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                updateProjectRoleCompletedEventHandler seen = updateProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref updateProjectRoleCompletedEvent, (updateProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -397,14 +397,14 @@ namespace TA
         {
             add
             {
-                createProjectRoleCompletedEventHandler seen = ak, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ak, (createProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                createProjectRoleCompletedEventHandler seen = createProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref createProjectRoleCompletedEvent, (createProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                createProjectRoleCompletedEventHandler seen = ak, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ak, (createProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                createProjectRoleCompletedEventHandler seen = createProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref createProjectRoleCompletedEvent, (createProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -414,14 +414,14 @@ namespace TA
         {
             add
             {
-                isProjectRoleNameUniqueCompletedEventHandler seen = al, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref al, (isProjectRoleNameUniqueCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                isProjectRoleNameUniqueCompletedEventHandler seen = isProjectRoleNameUniqueCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref isProjectRoleNameUniqueCompletedEvent, (isProjectRoleNameUniqueCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                isProjectRoleNameUniqueCompletedEventHandler seen = al, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref al, (isProjectRoleNameUniqueCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                isProjectRoleNameUniqueCompletedEventHandler seen = isProjectRoleNameUniqueCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref isProjectRoleNameUniqueCompletedEvent, (isProjectRoleNameUniqueCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -431,14 +431,14 @@ namespace TA
         {
             add
             {
-                addActorsToProjectRoleCompletedEventHandler seen = am, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref am, (addActorsToProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                addActorsToProjectRoleCompletedEventHandler seen = addActorsToProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref addActorsToProjectRoleCompletedEvent, (addActorsToProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                addActorsToProjectRoleCompletedEventHandler seen = am, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref am, (addActorsToProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                addActorsToProjectRoleCompletedEventHandler seen = addActorsToProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref addActorsToProjectRoleCompletedEvent, (addActorsToProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -448,14 +448,14 @@ namespace TA
         {
             add
             {
-                removeActorsFromProjectRoleCompletedEventHandler seen = an, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref an, (removeActorsFromProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                removeActorsFromProjectRoleCompletedEventHandler seen = removeActorsFromProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeActorsFromProjectRoleCompletedEvent, (removeActorsFromProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                removeActorsFromProjectRoleCompletedEventHandler seen = an, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref an, (removeActorsFromProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                removeActorsFromProjectRoleCompletedEventHandler seen = removeActorsFromProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeActorsFromProjectRoleCompletedEvent, (removeActorsFromProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -465,14 +465,14 @@ namespace TA
         {
             add
             {
-                addDefaultActorsToProjectRoleCompletedEventHandler seen = ao, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ao, (addDefaultActorsToProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                addDefaultActorsToProjectRoleCompletedEventHandler seen = addDefaultActorsToProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref addDefaultActorsToProjectRoleCompletedEvent, (addDefaultActorsToProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                addDefaultActorsToProjectRoleCompletedEventHandler seen = ao, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ao, (addDefaultActorsToProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                addDefaultActorsToProjectRoleCompletedEventHandler seen = addDefaultActorsToProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref addDefaultActorsToProjectRoleCompletedEvent, (addDefaultActorsToProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -482,14 +482,14 @@ namespace TA
         {
             add
             {
-                removeDefaultActorsFromProjectRoleCompletedEventHandler seen = ap, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ap, (removeDefaultActorsFromProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                removeDefaultActorsFromProjectRoleCompletedEventHandler seen = removeDefaultActorsFromProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeDefaultActorsFromProjectRoleCompletedEvent, (removeDefaultActorsFromProjectRoleCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                removeDefaultActorsFromProjectRoleCompletedEventHandler seen = ap, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref ap, (removeDefaultActorsFromProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                removeDefaultActorsFromProjectRoleCompletedEventHandler seen = removeDefaultActorsFromProjectRoleCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref removeDefaultActorsFromProjectRoleCompletedEvent, (removeDefaultActorsFromProjectRoleCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
@@ -499,14 +499,14 @@ namespace TA
         {
             add
             {
-                getAssociatedNotificationSchemesCompletedEventHandler seen = aq, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aq, (getAssociatedNotificationSchemesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
+                getAssociatedNotificationSchemesCompletedEventHandler seen = getAssociatedNotificationSchemesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getAssociatedNotificationSchemesCompletedEvent, (getAssociatedNotificationSchemesCompletedEventHandler)Delegate.Combine(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
             remove
             {
-                getAssociatedNotificationSchemesCompletedEventHandler seen = aq, expected;
-                do { expected = seen; seen = Interlocked.CompareExchange(ref aq, (getAssociatedNotificationSchemesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
+                getAssociatedNotificationSchemesCompletedEventHandler seen = getAssociatedNotificationSchemesCompletedEvent, expected;
+                do { expected = seen; seen = Interlocked.CompareExchange(ref getAssociatedNotificationSchemesCompletedEvent, (getAssociatedNotificationSchemesCompletedEventHandler)Delegate.Remove(expected, value), expected); }
                 while (!ReferenceEquals(seen, expected));
             }
         }
