@@ -1059,8 +1059,7 @@ namespace TA.JIRA
                         _issue.components = _lstRemoteComponents.ToArray();
                     }
 
-                    RemoteIssue createdIssue = new RemoteIssue();
-                    createdIssue = JiraServiceClient.createIssue(_token, _issue);
+                    RemoteIssue createdIssue = JiraServiceClient.createIssue(_token, _issue);
 
                     if (createdIssue != null && createdIssue.key != null && objJiraIssueInfo.FilePaths != null)
                         attachmentResult = AddAttachmentsToIssue(createdIssue.key, objJiraIssueInfo.FilePaths);
@@ -1102,12 +1101,11 @@ namespace TA.JIRA
             {
                 for (int i = 0; i < FilePaths.Count; i++)
                 {
-                    byte[] attachment = new byte[FilePaths.Count];
                     string[] nameStr = new string[1];
 
 
                     #region readAndConvertByteIntoSByte
-                    attachment = this.ReadByteArrayFromFile(FilePaths[i]);
+                    byte[] attachment = this.ReadByteArrayFromFile(FilePaths[i]);
                     byte[][] equvalentAttachmentInBytes = new byte[1][];
                     equvalentAttachmentInBytes[0] = attachment;
                     sbyte[] sbyteArray = new sbyte[attachment.Length];
