@@ -1159,10 +1159,10 @@ namespace TA.JIRA
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(winQuery);
             try
             {
-                using (ManagementObjectCollection processes = searcher.Get())
-                foreach (ManagementObject process in processes)
+                using (ManagementObjectCollection computerSystems = searcher.Get())
+                foreach (ManagementObject computerSystem in computerSystems)
                 {
-                    var result = Convert.ToDecimal(process.GetPropertyValue("TotalPhysicalMemory"));
+                    var result = Convert.ToDecimal(computerSystem.GetPropertyValue("TotalPhysicalMemory"));
                     decimal ram = decimal.Divide(result, 1048576);
                     memory = string.Format("{0:##} MB", ram);
                 }
@@ -1175,49 +1175,47 @@ namespace TA.JIRA
         public string GetOSInfo()
         {
             ManagementObjectSearcher comSearcher = new ManagementObjectSearcher("SELECT * FROM  Win32_OperatingSystem");
-            string pytesplatform = "";
-            int pytaosarch = 0;
+            string osName = "";
+            int osBits = 0;
             try
             {
                 using (ManagementObjectCollection queryObjs = comSearcher.Get())
                 foreach (ManagementObject queryObj in queryObjs)
                 {                                                            
-                    object p = queryObj.GetPropertyValue("Caption");
-                    if (p != null)
+                    object caption = queryObj.GetPropertyValue("Caption");
+                    if (caption != null)
                     {
-                        string pTempTestplatform = System.Text.RegularExpressions.Regex.Replace(p.ToString(), "[^A-Za-z0-9 ]", "");
-                        pytesplatform = pTempTestplatform.Trim();
-                        if (!string.IsNullOrEmpty(pytesplatform))
+                        osName = System.Text.RegularExpressions.Regex.Replace(caption.ToString(), "[^A-Za-z0-9 ]", "").Trim();
+                        if (!string.IsNullOrEmpty(osName))
                         {
                             //Fetch Service Packs
-                            object o = null;
+                            object servicePack = null;
                             try
                             {
-                                o = queryObj.GetPropertyValue("ServicePackMajorVersion");
-                                if (null != o && o.ToString() != "0")
+                                servicePack = queryObj.GetPropertyValue("ServicePackMajorVersion");
+                                if (null != servicePack && servicePack.ToString() != "0")
                                 {
-                                    pytesplatform = pytesplatform + " Service Pack " + o.ToString();
+                                    osName = osName + " Service Pack " + servicePack;
                                 }
                                 else
                                 {
-                                    pytesplatform += GetOSServicePackLegacy();
+                                    osName += GetOSServicePackLegacy();
                                 }
                             }
                             catch (Exception ie) 
                             { 
                                 Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetOSInfo", string.Empty, ie);
-                                pytesplatform += GetOSServicePackLegacy();
+                                osName += GetOSServicePackLegacy();
                             }
                         }
                         //Fetch OSArchitecture
-                        object oa = null;
+                        object architecture = null;
                         try
                         {
-                            oa = queryObj.GetPropertyValue("OSArchitecture");
-                            if (null != oa)
+                            architecture = queryObj.GetPropertyValue("OSArchitecture");
+                            if (null != architecture)
                             {
-                                string oaText = oa.ToString();
-                                pytaosarch = oaText.Contains("64") ? 64 : 32;
+                                osBits = architecture.ToString().Contains("64") ? 64 : 32;
                             }
                         }
                         catch (Exception ie) { Log.Write(Log.Modules.CLI, Log.LogTypes.E, "JiraGateway-GetOSInfo", string.Empty, ie); }
@@ -1227,15 +1225,15 @@ namespace TA.JIRA
             catch (Exception) { }
             finally { comSearcher.Dispose(); }
 
-            if (pytesplatform == "")
+            if (osName == "")
             {
-                pytesplatform = GetOSLegacy();
+                osName = GetOSLegacy();
             }
-            if (pytaosarch == 0)
+            if (osBits == 0)
             {
-                pytaosarch = GetOSArchitectureLegacy();
+                osBits = GetOSArchitectureLegacy();
             }
-            return pytesplatform + " " + pytaosarch.ToString() + "-bit";
+            return osName + " " + osBits + "-bit";
         }
 
         public string GetEnvironment()
